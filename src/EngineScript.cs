@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class EngineScript : MonoBehaviour
+{
+	public float maxSpeed = 50;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class myPlayController : MonoBehaviour
+{
+	public static int no_of_cars;
+}
