@@ -30,7 +30,7 @@ public class RingOnFireCount : MonoBehaviour
 		// The level's build index is the ring target, so level 3 needs three rings.
 		RingLevelNo = Application.loadedLevel;
 		
-		RingScore.text =   "/"+RingLevelNo;   
+		RingScore.text =   "0/"+RingLevelNo;   
 	}
 	
 	void Update (){
