@@ -53,7 +53,7 @@ public class RingOnFireCount : MonoBehaviour
 			anim.SetBool("Boast",true);
 			// The boost lasts three seconds, then BoastEnd sets maxSpeed back to 50.
 			Invoke("BoastEnd",3.0f);
-			AudioSource.PlayClipAtPoint(boastclip,obj.gameObject.transform.root.transform.position);
+			AudioSource.PlayClipAtPoint(boastclip,obj.gameObject.transform.root.position);
 			AudioSource.PlayClipAtPoint(audclip,gameObject.transform.position);
 			RingScore.text = ""+TotalRing+"/"+RingLevelNo;
 			gameObject.GetComponent<MapMarker>().MarkerImage.sprite = blankimage;

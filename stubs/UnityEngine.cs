@@ -26,7 +26,6 @@ namespace UnityEngine
 		public Transform parent;
 		public object position;
 		public Transform root => parent == null ? this : parent.root;
-		public Transform transform => this;
 	}
 
 	public class GameObject
